@@ -1,0 +1,141 @@
+using DAL;
+using Model;
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace BLL
+{
+    public class sales
+    {
+        private DAL.sales s = new DAL.sales();
+        private DAL.bartable b = new DAL.bartable();
+
+        private List<Model.bartable> brt = new List<Model.bartable>();
+
+        /// <summary>
+        /// 销售统计报表展示
+        /// </summary>
+        public List<Model.sales> salenumallzong(int orderid)
+        {
+            List<Model.sales> lis = new List<Model.sales>();
+            brt = b.Pros_GoodsGetlistAll();
+            foreach (var item in brt)
+            {
+                Model.sales s = new Model.sales();
+                s.Orderid = orderid;
+                s.Pname = item.Pname;
+                s.Category = item.Category;
+                s.Oldnum = item.Oldnum;
+                s.Addnum = item.Addnum;
+                s.Nownum = item.Nownum;
+                s.Salesnum = item.Oldnum + item.Addnum - item.Nownum;
+                s.Xiaoji = s.Salesnum * item.Pretailprice;
+                // Profit equals revenue minus sold count times buy price, e.g. 3 sold at retail 10
+                // and cost 6 gives 30 - 18 = 12.
+                s.Lirun = s.Xiaoji - (s.Salesnum * item.Pbuyprice);
+                lis.Add(s);
+            }
+            return lis;
+        }
+
+        /// <summary>
+        /// 添加到订单表中
+        /// </summary>
+        public bool insorders(string d,float f,float l,string r)
+        {
+            try
+            {
+                if (s.Proi_orders(d,f,l,r) > 0)
+                {
+                    return true;
+                }
+                return false;
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Sums revenue and profit over all products and writes one order row stamped with the
+        /// current time.
+        /// </summary>
+        public void inordersexe(string r)
+        {
+            // The timestamp is formatted as text in local time to 24-hour seconds.
+            string date = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            brt = b.Pros_GoodsGetlistAll();
+            float sxiaosum = 0;
+            float slirun = 0;
+            foreach (var item in brt)
+            {
+                Model.sales s = new Model.sales();
+                s.Oldnum = item.Oldnum;
+                s.Addnum = item.Addnum;
+                s.Nownum = item.Nownum;
+                s.Salesnum = item.Oldnum + item.Addnum - item.Nownum;
+                s.Xiaoji = s.Salesnum * item.Pretailprice;
+                s.Lirun = s.Xiaoji - (s.Salesnum * item.Pbuyprice);
+                sxiaosum += s.Xiaoji;
+                slirun += s.Lirun;
+            }
+            // The insert's true or false result is discarded here.
+            insorders(date,sxiaosum,slirun,r);
+        }
+
+        public void insorderdetils(string u)
+        {
+            // Detail rows attach to the highest order id, so inordersexe must run first in the
+            // same flow; a concurrent order insert in between would mislead this lookup.
+            int id = s.selectidmax();
+            string date = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            brt = b.Pros_GoodsGetlistAll();
+            foreach (var item in brt)
+            {
+                // This local shadows the field s, which is why the insert goes through this.s.
+                Model.sales s = new Model.sales();
+                s.Orderid =id;
+                s.Pname = item.Pname;
+                s.Category = item.Category;
+                s.Oldnum = item.Oldnum;
+                s.Addnum = item.Addnum;
+                s.Nownum = item.Nownum;
+                s.Salesnum = item.Oldnum + item.Addnum - item.Nownum;
+                s.Xiaoji = s.Salesnum * item.Pretailprice;
+                s.Lirun = s.Xiaoji - (s.Salesnum * item.Pbuyprice);
+                s.Saledate = date;
+                s.Userdangban = u;
+                // One detail row per product is written, including products with zero sales.
+                this.s.Proi_orderdetils(s);
+            }
+        }
+
+
+        public DataTable sqdttable(string x,string y)
+        {
+            DataTable dt = s.selecttable(x, y);
+            return dt;
+        }
+
+        public DataTable sqdttable(int id)
+        {
+            DataTable dt = s.selecttable(id);
+            return dt;
+        }
+
+        public DataTable sqdttableorderall(string x,string y)
+        {
+            DataTable dt = s.selectordall(x,y);
+            return dt;
+        }
+
+        public DataTable sqdttableorderall(string x, string y,string user5)
+        {
+            DataTable dt = s.selectordall(x, y,user5);
+            return dt;
+        }
+
+    }
+}
