@@ -18,7 +18,7 @@ namespace DAL
         /// <summary>
         /// One parameter; a null value goes in as SQL NULL.
         /// </summary>
-        public static NpgsqlParameter P(string name, object value)
+        public static NpgsqlParameter Param(string name, object value)
         {
             return new NpgsqlParameter(name, value ?? DBNull.Value);
         }
@@ -28,7 +28,7 @@ namespace DAL
         /// </summary>
         public static NpgsqlParameter[] Params(object m)
         {
-            return m.GetType().GetProperties().Select(p => P(p.Name.ToLower(), p.GetValue(m))).ToArray();
+            return m.GetType().GetProperties().Select(p => Param(p.Name.ToLower(), p.GetValue(m))).ToArray();
         }
 
         private static T Run<T>(string sql, NpgsqlParameter[] ps, Func<NpgsqlCommand, T> work)

@@ -15,7 +15,7 @@ namespace DAL
 
         public List<Model.baraddjilu> Pros_addjiluGetlistAll(string x, string y)
         {
-            return Rows<Model.baraddjilu>("select * from baraddjilu where addtime between @x and @y order by aid", P("x", x), P("y", y));
+            return Rows<Model.baraddjilu>("select * from baraddjilu where addtime between @x and @y order by aid", Param("x", x), Param("y", y));
         }
 
         public int Proi_baradd(Model.baraddjilu a)

@@ -16,17 +16,17 @@ namespace DAL
 
         public List<Model.bartable> Pros_GoodsGetlist(string fenlei)
         {
-            return Rows<Model.bartable>("select * from bartable where category = @fenlei order by pid", P("fenlei", fenlei));
+            return Rows<Model.bartable>("select * from bartable where category = @fenlei order by pid", Param("fenlei", fenlei));
         }
 
         public Model.bartable Pros_GoodsGetone(int id)
         {
-            return Rows<Model.bartable>("select * from bartable where pid = @id", P("id", id)).FirstOrDefault();
+            return Rows<Model.bartable>("select * from bartable where pid = @id", Param("id", id)).FirstOrDefault();
         }
 
         public Model.bartable Pros_GoodsGetonebh(string bh)
         {
-            return Rows<Model.bartable>("select * from bartable where ptype = @bh order by pid", P("bh", bh)).FirstOrDefault();
+            return Rows<Model.bartable>("select * from bartable where ptype = @bh order by pid", Param("bh", bh)).FirstOrDefault();
         }
 
         public int insertproduct(Model.bartable m)
@@ -47,7 +47,7 @@ namespace DAL
 
         public int delprod(int id)
         {
-            return Execute("delete from bartable where pid = @id", P("id", id));
+            return Execute("delete from bartable where pid = @id", Param("id", id));
         }
 
         /// <summary>
@@ -68,12 +68,12 @@ namespace DAL
 
         public int updatacgkucun(int pid, int sum)
         {
-            return Execute("update bartable set kucunsom = @sum where pid = @pid", P("sum", sum), P("pid", pid));
+            return Execute("update bartable set kucunsom = @sum where pid = @pid", Param("sum", sum), Param("pid", pid));
         }
 
         public int updatenow2(int id, int n)
         {
-            return Execute("update bartable set nownum = @n where pid = @id", P("n", n), P("id", id));
+            return Execute("update bartable set nownum = @n where pid = @id", Param("n", n), Param("id", id));
         }
 
         /// <summary>
@@ -81,7 +81,7 @@ namespace DAL
         /// </summary>
         public int updatenow(int pid, int now)
         {
-            return Execute("update bartable set oldnum = @now, addnum = 0 where pid = @pid", P("now", now), P("pid", pid));
+            return Execute("update bartable set oldnum = @now, addnum = 0 where pid = @pid", Param("now", now), Param("pid", pid));
         }
     }
 }

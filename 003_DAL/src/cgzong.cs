@@ -11,7 +11,7 @@ namespace DAL
     {
         public int Proi_cgzongadd(string d, float f, string r, string b)
         {
-            return Execute("insert into cgzong (pdatetime, pjine, pren, bak) values (@d, @f, @r, @b)", P("d", d), P("f", f), P("r", r), P("b", b));
+            return Execute("insert into cgzong (pdatetime, pjine, pren, bak) values (@d, @f, @r, @b)", Param("d", d), Param("f", f), Param("r", r), Param("b", b));
         }
 
         public int selectidmax()
@@ -27,12 +27,12 @@ namespace DAL
 
         public DataTable selcgzong(string x, string y)
         {
-            return Table("select * from cgzong where pdatetime between @x and @y order by pid", P("x", x), P("y", y));
+            return Table("select * from cgzong where pdatetime between @x and @y order by pid", Param("x", x), Param("y", y));
         }
 
         public DataTable selcglistlist(int id)
         {
-            return Table("select * from cglist where cgid = @id", P("id", id));
+            return Table("select * from cglist where cgid = @id", Param("id", id));
         }
     }
 }

@@ -10,7 +10,7 @@ namespace DAL
     {
         public Model.dangbanzhichu Pros_dz(int zid)
         {
-            return Rows<Model.dangbanzhichu>("select * from dangbanzhichu where zid = @zid", P("zid", zid)).FirstOrDefault();
+            return Rows<Model.dangbanzhichu>("select * from dangbanzhichu where zid = @zid", Param("zid", zid)).FirstOrDefault();
         }
 
         public int updatezhichu()
@@ -23,7 +23,7 @@ namespace DAL
         /// </summary>
         public int updatezhichu2(int i, float je, string s)
         {
-            return Execute("update dangbanzhichu set zhichujine = @je, zhichubak = @s where zid = @i", P("je", (int)je), P("s", s), P("i", i));
+            return Execute("update dangbanzhichu set zhichujine = @je, zhichubak = @s where zid = @i", Param("je", (int)je), Param("s", s), Param("i", i));
         }
     }
 }

@@ -18,7 +18,7 @@ namespace DAL
 
         public DataTable selhuizongbiao(string x, string y)
         {
-            return Table("select * from huizongbiao where jiaobandate between @x and @y order by cid", P("x", x), P("y", y));
+            return Table("select * from huizongbiao where jiaobandate between @x and @y order by cid", Param("x", x), Param("y", y));
         }
     }
 }

@@ -11,7 +11,7 @@ namespace DAL
     {
         public int Proi_orders(string d, float f, float l, string r)
         {
-            return Execute("insert into orders (saledate, xiaoji, lirun, userdangban) values (@d, @f, @l, @r)", P("d", d), P("f", f), P("l", l), P("r", r));
+            return Execute("insert into orders (saledate, xiaoji, lirun, userdangban) values (@d, @f, @l, @r)", Param("d", d), Param("f", f), Param("l", l), Param("r", r));
         }
 
         public int selectidmax()
@@ -27,22 +27,22 @@ namespace DAL
 
         public DataTable selecttable(string x, string y)
         {
-            return Table("select * from orderdetils where saledate between @x and @y", P("x", x), P("y", y));
+            return Table("select * from orderdetils where saledate between @x and @y", Param("x", x), Param("y", y));
         }
 
         public DataTable selecttable(int id)
         {
-            return Table("select * from orderdetils where orderid = @id", P("id", id));
+            return Table("select * from orderdetils where orderid = @id", Param("id", id));
         }
 
         public DataTable selectordall(string x, string y)
         {
-            return Table("select * from orders where saledate between @x and @y order by orderid", P("x", x), P("y", y));
+            return Table("select * from orders where saledate between @x and @y order by orderid", Param("x", x), Param("y", y));
         }
 
         public DataTable selectordall(string x, string y, string user)
         {
-            return Table("select * from orders where saledate between @x and @y and userdangban = @user order by orderid", P("x", x), P("y", y), P("user", user));
+            return Table("select * from orders where saledate between @x and @y and userdangban = @user order by orderid", Param("x", x), Param("y", y), Param("user", user));
         }
     }
 }

@@ -18,7 +18,7 @@ namespace DAL
         {
             return Execute("insert into userinfoyuangong (userloginid, username, userpass, userrole, usertype, txtbak)"
                 + " values (@loginid, @name, @pass, @role, @t, @c)",
-                P("loginid", loginid), P("name", name), P("pass", pass), P("role", role), P("t", t), P("c", c));
+                Param("loginid", loginid), Param("name", name), Param("pass", pass), Param("role", role), Param("t", t), Param("c", c));
         }
 
         public int Prouuser(userinfoyuangong u)
@@ -29,7 +29,7 @@ namespace DAL
 
         public int Produser(int id)
         {
-            return Execute("delete from userinfoyuangong where userid = @id", P("id", id));
+            return Execute("delete from userinfoyuangong where userid = @id", Param("id", id));
         }
     }
 }
