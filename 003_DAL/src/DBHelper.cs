@@ -81,16 +81,16 @@ namespace DAL
                 List<T> lis = new List<T>();
                 using (NpgsqlDataReader r = cmd.ExecuteReader())
                 {
+                    PropertyInfo[] props = Enumerable.Range(0, r.FieldCount).Select(i => typeof(T).GetProperty(r.GetName(i),
+                        BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)).ToArray();
                     while (r.Read())
                     {
                         T item = new T();
                         for (int i = 0; i < r.FieldCount; i++)
                         {
-                            PropertyInfo p = typeof(T).GetProperty(r.GetName(i),
-                                BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-                            if (p != null && !r.IsDBNull(i))
+                            if (props[i] != null && !r.IsDBNull(i))
                             {
-                                p.SetValue(item, Convert.ChangeType(r.GetValue(i), p.PropertyType));
+                                props[i].SetValue(item, Convert.ChangeType(r.GetValue(i), props[i].PropertyType));
                             }
                         }
                         lis.Add(item);
