@@ -8,8 +8,8 @@ namespace BLL
 {
     public class sales
     {
-        private DAL.sales s = new DAL.sales();
-        private DAL.bartable b = new DAL.bartable();
+        private DAL.sales dalsales = new DAL.sales();
+        private DAL.bartable dalbartable = new DAL.bartable();
 
         private List<Model.bartable> brt = new List<Model.bartable>();
 
@@ -19,7 +19,7 @@ namespace BLL
         public List<Model.sales> salenumallzong(int orderid)
         {
             List<Model.sales> lis = new List<Model.sales>();
-            brt = b.Pros_GoodsGetlistAll();
+            brt = dalbartable.Pros_GoodsGetlistAll();
             foreach (var item in brt)
             {
                 Model.sales s = new Model.sales();
@@ -46,7 +46,7 @@ namespace BLL
         {
             try
             {
-                if (s.Proi_orders(d,f,l,r) > 0)
+                if (dalsales.Proi_orders(d,f,l,r) > 0)
                 {
                     return true;
                 }
@@ -66,7 +66,7 @@ namespace BLL
         {
             // The timestamp is formatted as text in local time to 24-hour seconds.
             string date = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-            brt = b.Pros_GoodsGetlistAll();
+            brt = dalbartable.Pros_GoodsGetlistAll();
             float sxiaosum = 0;
             float slirun = 0;
             foreach (var item in brt)
@@ -89,12 +89,11 @@ namespace BLL
         {
             // Detail rows attach to the highest order id, so inordersexe must run first in the
             // same flow; a concurrent order insert in between would mislead this lookup.
-            int id = s.selectidmax();
+            int id = dalsales.selectidmax();
             string date = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-            brt = b.Pros_GoodsGetlistAll();
+            brt = dalbartable.Pros_GoodsGetlistAll();
             foreach (var item in brt)
             {
-                // This local shadows the field s, which is why the insert goes through this.s.
                 Model.sales s = new Model.sales();
                 s.Orderid =id;
                 s.Pname = item.Pname;
@@ -108,32 +107,32 @@ namespace BLL
                 s.Saledate = date;
                 s.Userdangban = u;
                 // One detail row per product is written, including products with zero sales.
-                this.s.Proi_orderdetils(s);
+                dalsales.Proi_orderdetils(s);
             }
         }
 
 
         public DataTable sqdttable(string x,string y)
         {
-            DataTable dt = s.selecttable(x, y);
+            DataTable dt = dalsales.selecttable(x, y);
             return dt;
         }
 
         public DataTable sqdttable(int id)
         {
-            DataTable dt = s.selecttable(id);
+            DataTable dt = dalsales.selecttable(id);
             return dt;
         }
 
         public DataTable sqdttableorderall(string x,string y)
         {
-            DataTable dt = s.selectordall(x,y);
+            DataTable dt = dalsales.selectordall(x,y);
             return dt;
         }
 
         public DataTable sqdttableorderall(string x, string y,string user5)
         {
-            DataTable dt = s.selectordall(x, y,user5);
+            DataTable dt = dalsales.selectordall(x, y,user5);
             return dt;
         }
 
