@@ -141,9 +141,7 @@ namespace BLL
             brt = dalbartable.Pros_GoodsGetlistAll();
             foreach (var item in brt)
             {
-                int pid = item.Pid;
-                int now = item.Nownum;
-                dalbartable.updatenow(pid,now);
+                dalbartable.updatenow(item.Pid,item.Nownum);
             }
         }
 

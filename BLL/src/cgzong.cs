@@ -45,14 +45,12 @@ namespace BLL
 
         public DataTable sqcgzong(string x,string y)
         {
-            DataTable dt=dalcg.selcgzong(x,y);
-            return dt;
+            return dalcg.selcgzong(x,y);
         }
 
         public DataTable sqcglis(int id)
         {
-            DataTable dt = dalcg.selcglistlist(id);
-            return dt;
+            return dalcg.selcglistlist(id);
         }
     }
 }

@@ -21,8 +21,7 @@ namespace BLL
         /// </summary>
         public DataTable selechuizongfordate(string x,string y)
         {
-            DataTable dt = dalh.selhuizongbiao(x, y);
-            return dt;
+            return dalh.selhuizongbiao(x, y);
         }
     }
 }

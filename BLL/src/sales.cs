@@ -114,26 +114,22 @@ namespace BLL
 
         public DataTable sqdttable(string x,string y)
         {
-            DataTable dt = dalsales.selecttable(x, y);
-            return dt;
+            return dalsales.selecttable(x, y);
         }
 
         public DataTable sqdttable(int id)
         {
-            DataTable dt = dalsales.selecttable(id);
-            return dt;
+            return dalsales.selecttable(id);
         }
 
         public DataTable sqdttableorderall(string x,string y)
         {
-            DataTable dt = dalsales.selectordall(x,y);
-            return dt;
+            return dalsales.selectordall(x,y);
         }
 
         public DataTable sqdttableorderall(string x, string y,string user5)
         {
-            DataTable dt = dalsales.selectordall(x, y,user5);
-            return dt;
+            return dalsales.selectordall(x, y,user5);
         }
 
     }
